@@ -16,7 +16,7 @@ namespace RC_Swiss_Army_Spa
         /// Labels are compared whole after lower-casing and removing quotes, so each one is listed
         /// bare and with ":" or "?". "Nombre:" matches, but "Nombre :" does not.
         /// </summary>
-        private string[] phi_spa = { "nombre", "nombre:", "nombre?", "nombres", "nombres:", "nombres?", "primer nombre", "primer nombre:", "primer nombre?", "apellido", "apellido:", "apellido?", "segundo nombre?", "segundo nombres", "segundo nombres:", "segundo nombres?", "nombre completo", "nombre completo:", "nombre completo?", "fecha de nacimiento", "fecha de nacimiento:", "fecha de nacimiento?",
+        private string[] phi_spa = { "nombre", "nombre:", "nombre?", "nombres", "nombres:", "nombres?", "primer nombre", "primer nombre:", "primer nombre?", "apellido", "apellido:", "apellido?", "segundo nombre", "segundo nombre:", "segundo nombre?", "segundo nombres", "segundo nombres:", "segundo nombres?", "nombre completo", "nombre completo:", "nombre completo?", "fecha de nacimiento", "fecha de nacimiento:", "fecha de nacimiento?",
                                "teléfono", "teléfono:", "teléfono?", "telefono", "telefono:", "telefono?", "número de teléfono", "número de teléfono:", "número de teléfono?", "numero de telefono", "numero de telefono:", "numero de telefono?",
                                "fax", "fax:", "fax?", "número de fax", "número de fax:", "número de fax?", "numero de fax", "numero de fax:", "numero de fax?",
                                "email", "email:", "email?", "correo electrónico", "correo electrónico:", "correo electrónico?",
@@ -34,7 +34,7 @@ namespace RC_Swiss_Army_Spa
 
 
         private string[] phi_eng = { "name", "name:", "name?", "names", "names:", "names?", "first name", "first name:", "first name?", "last name", "last name:", "last name?", "middle name", "middle name:", "middle name?", "middle names", "middle names:", "middle names?", "dob", "dob:", "dob?", "date of birth", "date of birth:", "date of birth?",
-                                    "phone", "phone:", "phone?", "phone number", "phone number:", "phone number?", "phone numbers", "phone numbers", "phone numbers?",
+                                    "phone", "phone:", "phone?", "phone number", "phone number:", "phone number?", "phone numbers", "phone numbers:", "phone numbers?",
                                     "fax", "fax:", "fax?", "fax number", "fax number:", "fax number?", "fax numbers", "fax numbers:", "fax numbers?",
                                     "email", "email:", "email?",
                                     "ssn", "ssn:", "ssn?", "social security number", "social security number:", "social security number?",

@@ -44,10 +44,16 @@ namespace RC_Swiss_Army_Spa
             // A null lang throws here, and any other language returns the strings unchanged.
             if (lang.Equals("English"))
             {
-                // Only the sign table is used for English, so accented letters pass through as
-                // they are.
+                // The English table and then the sign table are used, so accented letters pass
+                // through as they are.
                 for (int i = 0; i < s.Length; i++)
                 {
+                    for (int k = 0; k < html_eng.GetLength(0); k++)
+                    {
+                        n = s[i].Replace(html_eng[k, 0], html_eng[k, 1]);
+                        s[i] = n;
+                    }
+
                     for (int j = 0; j < html_signs.GetLength(0); j++)
                     {
                         n = s[i].Replace(html_signs[j, 0], html_signs[j, 1]);

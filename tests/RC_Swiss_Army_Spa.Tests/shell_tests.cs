@@ -101,19 +101,21 @@ namespace RC_Swiss_Army_Spa.Tests
         [Fact]
         public void phi_checker_flags_english_labels()
         {
-            string[] output = run_phi("English", new string[] { row("\"Name:\"", ""), row("Phone number", "n"),
+            string[] output = run_phi("English", new string[] { row("\"Name:\"", ""), row("Phone number", "n"), row("Phone numbers:", ""),
                                                                 row("Favorite color", ""), row("Email", "Y"), "" });
 
-            Assert.Equal(new string[] { row("\"Name:\"", "y"), row("Phone number", "y"),
+            Assert.Equal(new string[] { row("\"Name:\"", "y"), row("Phone number", "y"), row("Phone numbers:", "y"),
                                         row("Favorite color", ""), row("Email", "Y"), "" }, output);
         }
 
         [Fact]
         public void phi_checker_flags_spanish_labels()
         {
-            string[] output = run_phi("Spanish", new string[] { row("Nombre:", ""), row("Correo electrónico", ""), row("Color favorito", "") });
+            string[] output = run_phi("Spanish", new string[] { row("Nombre:", ""), row("Correo electrónico", ""), row("Segundo nombre", ""),
+                                                                row("Segundo nombre:", ""), row("Color favorito", "") });
 
-            Assert.Equal(new string[] { row("Nombre:", "y"), row("Correo electrónico", "y"), row("Color favorito", "") }, output);
+            Assert.Equal(new string[] { row("Nombre:", "y"), row("Correo electrónico", "y"), row("Segundo nombre", "y"),
+                                        row("Segundo nombre:", "y"), row("Color favorito", "") }, output);
         }
 
         [Fact]
@@ -155,6 +157,12 @@ namespace RC_Swiss_Army_Spa.Tests
         public void html_code_converter_encodes_spanish_characters_and_signs()
         {
             Assert.Equal(new string[] { "&#241; &#191; &#243; &#225; &#161; &#220; &#96;" }, run_html_codes("Spanish", "ñ ¿ ó á ¡ Ü `"));
+        }
+
+        [Fact]
+        public void html_code_converter_encodes_english_table_and_keeps_accents()
+        {
+            Assert.Equal(new string[] { "a &#126; b &#96; é" }, run_html_codes("English", "a ~ b ` é"));
         }
 
         [Fact]
