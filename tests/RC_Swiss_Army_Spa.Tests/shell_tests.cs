@@ -27,6 +27,7 @@ namespace RC_Swiss_Army_Spa.Tests
             form.Show();
         }
 
+        //Closes the form and removes the files the test wrote.
         public void Dispose()
         {
             form.Dispose();
@@ -68,6 +69,7 @@ namespace RC_Swiss_Army_Spa.Tests
             return "var,demo,,text," + label + ",,,,,," + flag + ",";
         }
 
+        //A path in the test's own temporary folder.
         private string tmp(string name)
         {
             return Path.Combine(tmp_dir, name);
