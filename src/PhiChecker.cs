@@ -42,7 +42,7 @@ namespace RC_Swiss_Army_Spa
                                     "insurance number", "insurance number:", "insurance number?",
                                     "group number", "group number:", "group number?", "member number", "member number:", "member number?",
                                     "account number", "account number:", "account number?",
-                                    "license number", "licence number:", "licence number?",
+                                    "license number", "license number:", "license number?", "licence number:", "licence number?",
                                     "licence plate number", "licence plate number:", "licence plate number?",
                                     "serial number", "serial number:", "serial number?",
                                     "certificate number", "certificate number:", "certificate number?",
@@ -72,8 +72,8 @@ namespace RC_Swiss_Army_Spa
         {
             for (int i = 0; i < s.Length; i++)
             {
-                // isIdentified reads split[10] outside any try, so a record with fewer than 11
-                // fields throws IndexOutOfRangeException here.
+                // A record with fewer than 11 fields has no flag, so isIdentified gives false and
+                // the record is left as it was by the catch below.
                 if (isPHI(s[i]) && (!isIdentified(s[i])))
                 {
                     string temp = "";
@@ -86,11 +86,11 @@ namespace RC_Swiss_Army_Spa
                     char[] charSeparators = new char[] { ',' };
 
                     split = str.Split(charSeparators);
-                    // Rejoining with "," rebuilds the record with only field 10 changed. For
-                    // example, "a,b,c,d,Name,f,g,h,i,j,n" becomes "a,b,c,d,Name,f,g,h,i,j,y".
-                    split[10] = "y";
                     try
                     {
+                        // Rejoining with "," rebuilds the record with only field 10 changed. For
+                        // example, "a,b,c,d,Name,f,g,h,i,j,n" becomes "a,b,c,d,Name,f,g,h,i,j,y".
+                        split[10] = "y";
                         for (j = 0; j < split.Length; j++)
                         {
                             if (j == 0)
@@ -177,7 +177,7 @@ namespace RC_Swiss_Army_Spa
             split = str.Split(charSeparators);
 
             // Only an exact "Y" or "y" counts; " y" or "yes" does not.
-            if ((split[10].Equals("Y")) || (split[10].Equals("y")))
+            if ((split.Length > 10) && ((split[10].Equals("Y")) || (split[10].Equals("y"))))
             {
                 return true;
             }

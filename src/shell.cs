@@ -355,7 +355,7 @@ namespace RC_Swiss_Army_Spa
             {
 
                 OpenFileDialog openFileDialog1 = new OpenFileDialog();
-                openFileDialog1.Filter = "CSV Files|*.csv|XLSX|*.xlsx";
+                openFileDialog1.Filter = "CSV Files|*.csv";
                 openFileDialog1.ShowDialog();
 
                 // If the dialog is cancelled, FileName stays an empty string, so the stored path
@@ -395,7 +395,7 @@ namespace RC_Swiss_Army_Spa
             {
 
                 SaveFileDialog openFileDialog1 = new SaveFileDialog();
-                openFileDialog1.Filter = "CSV Files|*.csv|XLSX|*.xlsx";
+                openFileDialog1.Filter = "CSV Files|*.csv";
                 openFileDialog1.ShowDialog();
 
                 // The target file is not created here. It is created or opened by the StreamWriter
@@ -457,7 +457,7 @@ namespace RC_Swiss_Army_Spa
 
                     PhiChecker obj_phi = new PhiChecker();
 
-                    //Reads the lines of a csv/excel file
+                    //Reads the lines of a csv file
                     string[] dataArr = File.ReadAllLines(@phi_src_path);
 
                     //Set the language, by default is English, with the method
@@ -486,11 +486,10 @@ namespace RC_Swiss_Army_Spa
                     string[] output_phi = obj_phi.phiCheck(dataArr);
 
                     //Saves the lines new edited data dictionary outpud with PHI removed.
-                    using (StreamWriter file = new StreamWriter(@phi_tgt_path, true))
+                    using (StreamWriter file = new StreamWriter(@phi_tgt_path, false))
                     {
-                        // The writer was opened with append set to true. Running Check twice on
-                        // the same target adds a second copy of the output after the first rather
-                        // than replacing it.
+                        // The writer is opened with append set to false, so an existing target is
+                        // replaced by the output.
                         foreach (string line in output_phi)
                         {
                             file.WriteLine(line);
@@ -504,8 +503,13 @@ namespace RC_Swiss_Army_Spa
                 catch (IOException ioex)
                 {
                     gbl_msg = ioex.ToString();
-                    // Only IOException is caught here. Other exceptions from phiCheck or from file
-                    // access are not handled in this method.
+                    // IOException and UnauthorizedAccessException from file access are caught
+                    // here and shown as ERR0004.
+                    phi_lbl_status.Text = errors.getERR0004();
+                }
+                catch (System.UnauthorizedAccessException uaex)
+                {
+                    gbl_msg = uaex.ToString();
                     phi_lbl_status.Text = errors.getERR0004();
                 }
 
@@ -536,7 +540,7 @@ namespace RC_Swiss_Army_Spa
             {
 
                 OpenFileDialog openFileDialog1 = new OpenFileDialog();
-                openFileDialog1.Filter = "CSV Files|*.csv|XLSX|*.xlsx";
+                openFileDialog1.Filter = "CSV Files|*.csv";
                 openFileDialog1.ShowDialog();
 
                 // As with the PHI dialog, cancelling leaves the path empty, and Convert then
@@ -568,7 +572,7 @@ namespace RC_Swiss_Army_Spa
             {
 
                 SaveFileDialog openFileDialog1 = new SaveFileDialog();
-                openFileDialog1.Filter = "CSV Files|*.csv|XLSX|*.xlsx";
+                openFileDialog1.Filter = "CSV Files|*.csv";
                 openFileDialog1.ShowDialog();
 
                 uni_tgt_path = openFileDialog1.FileName.ToString();
@@ -611,8 +615,8 @@ namespace RC_Swiss_Army_Spa
 
             {
 
-                // Only the source file's existence is checked. The Convert path has no try block,
-                // so any I/O failure here or on write is not caught in this method.
+                // Only the source file's existence is checked. A read or write failure is caught
+                // below and shown as ERR0004.
                 if (!File.Exists(uni_src_path))
             {
                     uni_lbl_status.ForeColor = System.Drawing.Color.Red;
@@ -622,47 +626,60 @@ namespace RC_Swiss_Army_Spa
 
             {
 
-                htmlcode html_obj = new htmlcode();
+                try
+                {
+                    htmlcode html_obj = new htmlcode();
 
-                // The file is decoded as Windows-1252, so each byte maps to one character before
-                // unicodeConvert runs. For example, byte 0xE9 becomes 'é'. A UTF-8 file read this
-                // way turns each multi-byte character into two or more characters.
-                string[] dataArr = File.ReadAllLines(@uni_src_path, Encoding.GetEncoding("Windows-1252"));
+                    // The file is decoded as Windows-1252, so each byte maps to one character before
+                    // unicodeConvert runs. For example, byte 0xE9 becomes 'é'. A UTF-8 file read this
+                    // way turns each multi-byte character into two or more characters.
+                    string[] dataArr = File.ReadAllLines(@uni_src_path, Encoding.GetEncoding("Windows-1252"));
 
-                    if (swiss_lang_settings.Equals(""))
-                    {
+                        if (swiss_lang_settings.Equals(""))
+                        {
 
-                            // In this branch setLang is not called, so htmlcode keeps its own
-                            // language setting.
-                            swiss_lang_settings = swiss_lang_settings_dflt;
-
-                    }
-
-                    else
-
-
-
-                    {
-
-                        html_obj.setLang(swiss_lang_settings);
+                                // In this branch setLang is not called, so htmlcode keeps its own
+                                // language setting.
+                                swiss_lang_settings = swiss_lang_settings_dflt;
 
                         }
 
-                //Call the HTML code converter by passing in the data dictionary to convert
-                string[] output_html = html_obj.unicodeConvert(dataArr);
+                        else
 
-                //Save the file with the to the new destination
-                using (StreamWriter file = new StreamWriter(@uni_tgt_path, true))
-                {
-                    // The target is opened in append mode and written with StreamWriter's default
-                    // encoding, so repeated runs add to the same file.
-                    foreach (string line in output_html)
+
+
+                        {
+
+                            html_obj.setLang(swiss_lang_settings);
+
+                            }
+
+                    //Call the HTML code converter by passing in the data dictionary to convert
+                    string[] output_html = html_obj.unicodeConvert(dataArr);
+
+                    //Save the file with the to the new destination
+                    using (StreamWriter file = new StreamWriter(@uni_tgt_path, false))
                     {
-                        file.WriteLine(line);
+                        // The target is replaced, not appended to, and written with StreamWriter's
+                        // default encoding.
+                        foreach (string line in output_html)
+                        {
+                            file.WriteLine(line);
+                        }
                     }
-                }
 
-                uni_lbl_status.Text = "The data dictionary's characets have been converted to HTML friendly codes!";
+                    uni_lbl_status.Text = "The data dictionary's characets have been converted to HTML friendly codes!";
+                }
+                catch (IOException ioex)
+                {
+                    gbl_msg = ioex.ToString();
+                    uni_lbl_status.Text = errors.getERR0004();
+                }
+                catch (System.UnauthorizedAccessException uaex)
+                {
+                    gbl_msg = uaex.ToString();
+                    uni_lbl_status.Text = errors.getERR0004();
+                }
 
             }
 
@@ -712,8 +729,8 @@ namespace RC_Swiss_Army_Spa
             img_lbl_status.ForeColor = System.Drawing.SystemColors.MenuHighlight;
             img_lbl_status.Text = "";
 
-            // Only an empty path is rejected here. Whether the file still exists is not checked
-            // before ReadAllBytes.
+            // Only an empty path is rejected here. A file that can't be read shows ERR0004
+            // from the catch below.
             if (img_src_path.Equals(""))
             {
                 img_lbl_status.ForeColor = System.Drawing.Color.Red;
@@ -738,16 +755,29 @@ namespace RC_Swiss_Army_Spa
                 else
                 {
 
-                    images images_obj = new images();
+                    try
+                    {
+                        images images_obj = new images();
 
-                    //Set image height and width
-                    images_obj.images_dim(img_txt_ht.Text, img_txt_wt.Text);
+                        //Set image height and width
+                        images_obj.images_dim(img_txt_ht.Text, img_txt_wt.Text);
 
-                    //Convert image file location to base64
-                    string base64 = images_obj.imageConvert((File.ReadAllBytes(@img_src_path)));
+                        //Convert image file location to base64
+                        string base64 = images_obj.imageConvert((File.ReadAllBytes(@img_src_path)));
 
-                    // The previous output is replaced, not appended to.
-                    img_txt_out.Text = base64;
+                        // The previous output is replaced, not appended to.
+                        img_txt_out.Text = base64;
+                    }
+                    catch (IOException ioex)
+                    {
+                        gbl_msg = ioex.ToString();
+                        img_lbl_status.Text = errors.getERR0004();
+                    }
+                    catch (System.UnauthorizedAccessException uaex)
+                    {
+                        gbl_msg = uaex.ToString();
+                        img_lbl_status.Text = errors.getERR0004();
+                    }
                 }
 
             }

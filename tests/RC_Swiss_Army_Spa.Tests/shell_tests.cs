@@ -93,6 +93,7 @@ namespace RC_Swiss_Army_Spa.Tests
             pick_lang(lang);
             find<ToolStripMenuItem>("pHICheckerToolStripMenuItem").PerformClick();
             File.WriteAllLines(tmp("dd.csv"), lines);
+            File.WriteAllText(tmp("out.csv"), "old target\n");
             set_path("phi_src_path", tmp("dd.csv"));
             set_path("phi_tgt_path", tmp("out.csv"));
             find<Button>("phi_btn_chk").PerformClick();
@@ -104,10 +105,10 @@ namespace RC_Swiss_Army_Spa.Tests
         public void phi_checker_flags_english_labels()
         {
             string[] output = run_phi("English", new string[] { row("\"Name:\"", ""), row("Phone number", "n"), row("Phone numbers:", ""),
-                                                                row("Favorite color", ""), row("Email", "Y"), "" });
+                                                                row("Favorite color", ""), row("Email", "Y"), "var,short,,text,Name,,", "" });
 
             Assert.Equal(new string[] { row("\"Name:\"", "y"), row("Phone number", "y"), row("Phone numbers:", "y"),
-                                        row("Favorite color", ""), row("Email", "Y"), "" }, output);
+                                        row("Favorite color", ""), row("Email", "Y"), "var,short,,text,Name,,", "" }, output);
         }
 
         [Fact]
@@ -149,6 +150,7 @@ namespace RC_Swiss_Army_Spa.Tests
             pick_lang(lang);
             find<ToolStripMenuItem>("unicodeConverterToolStripMenuItem").PerformClick();
             File.WriteAllLines(tmp("dd.csv"), new string[] { line }, Encoding.GetEncoding(1252));
+            File.WriteAllText(tmp("out.csv"), "old target\n");
             set_path("uni_src_path", tmp("dd.csv"));
             set_path("uni_tgt_path", tmp("out.csv"));
             find<Button>("uni_btn_con").PerformClick();
@@ -168,12 +170,18 @@ namespace RC_Swiss_Army_Spa.Tests
         }
 
         [Fact]
-        public void html_code_converter_reports_missing_paths()
+        public void html_code_converter_reports_missing_paths_and_failed_writes()
         {
             pick_lang("Spanish");
             find<ToolStripMenuItem>("unicodeConverterToolStripMenuItem").PerformClick();
             find<Button>("uni_btn_con").PerformClick();
             Assert.StartsWith("ERR0001", find<Label>("uni_lbl_status").Text);
+
+            File.WriteAllLines(tmp("dd.csv"), new string[] { "ñ" });
+            set_path("uni_src_path", tmp("dd.csv"));
+            set_path("uni_tgt_path", Path.Combine(tmp("no_dir"), "out.csv"));
+            find<Button>("uni_btn_con").PerformClick();
+            Assert.StartsWith("ERR0004", find<Label>("uni_lbl_status").Text);
         }
 
         [Fact]
@@ -191,8 +199,14 @@ namespace RC_Swiss_Army_Spa.Tests
             convert.PerformClick();
             Assert.StartsWith("ERR0003", status.Text);
 
-            set_path("img_src_path", tmp("pic.jpg"));
+            set_path("img_src_path", tmp("none.jpg"));
             find<TextBox>("img_txt_ht").Text = "40";
+            find<TextBox>("img_txt_wt").Text = "60";
+            convert.PerformClick();
+            Assert.StartsWith("ERR0004", status.Text);
+
+            set_path("img_src_path", tmp("pic.jpg"));
+            find<TextBox>("img_txt_wt").Text = "";
             convert.PerformClick();
             Assert.StartsWith("ERR0005", status.Text);
 
