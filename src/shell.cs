@@ -394,16 +394,16 @@ namespace RC_Swiss_Army_Spa
 
             {
 
-                SaveFileDialog openFileDialog1 = new SaveFileDialog();
-                openFileDialog1.Filter = "CSV Files|*.csv";
-                openFileDialog1.ShowDialog();
+                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+                saveFileDialog1.Filter = "CSV Files|*.csv";
+                saveFileDialog1.ShowDialog();
 
                 // The target file is not created here. It is created or opened by the StreamWriter
                 // when Check runs.
-                phi_tgt_path = openFileDialog1.FileName.ToString();
+                phi_tgt_path = saveFileDialog1.FileName.ToString();
                 phi_txt_tgt.Text = phi_tgt_path;
 
-                openFileDialog1.Dispose();
+                saveFileDialog1.Dispose();
             }
             catch (IOException ioex)
             {
@@ -571,14 +571,14 @@ namespace RC_Swiss_Army_Spa
 
             {
 
-                SaveFileDialog openFileDialog1 = new SaveFileDialog();
-                openFileDialog1.Filter = "CSV Files|*.csv";
-                openFileDialog1.ShowDialog();
+                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+                saveFileDialog1.Filter = "CSV Files|*.csv";
+                saveFileDialog1.ShowDialog();
 
-                uni_tgt_path = openFileDialog1.FileName.ToString();
+                uni_tgt_path = saveFileDialog1.FileName.ToString();
                 uni_txt_tgt.Text = uni_tgt_path;
 
-                openFileDialog1.Dispose();
+                saveFileDialog1.Dispose();
             }
             catch (IOException ioex)
             {
