@@ -1004,7 +1004,7 @@ namespace RC_Swiss_Army_Spa
         private Panel html_panel;
         private RichTextBox html_txt_out;
         private TextBox html_txt_in;
-        private Label html_txt_1;
+        private Label html_lbl_1;
         private CheckBox html_btn_bold;
         private CheckBox html_btn_under;
         private CheckBox html_btn_italic;
@@ -1023,7 +1023,7 @@ namespace RC_Swiss_Army_Spa
         private ComboBox swiss_comb_lang;
         private Label html_lbl_2;
         private Label trans_lbl_2;
-        private Label trnas_lbl_1;
+        private Label trans_lbl_1;
         private Label trans_lbl_tlt;
         private Label uni_lbl_tlt;
         private Button html_col_btn;
@@ -1108,11 +1108,11 @@ namespace RC_Swiss_Army_Spa
             this.html_btn_bold = new CheckBox();
             this.html_txt_out = new RichTextBox();
             this.html_txt_in = new TextBox();
-            this.html_txt_1 = new Label();
+            this.html_lbl_1 = new Label();
             this.trans_panel = new Panel();
             this.trans_lbl_tlt = new Label();
             this.trans_lbl_2 = new Label();
-            this.trnas_lbl_1 = new Label();
+            this.trans_lbl_1 = new Label();
             this.trans_btn_trans = new Button();
             this.trans_txt_tgt = new RichTextBox();
             this.trans_txt_src = new RichTextBox();
@@ -1564,7 +1564,7 @@ namespace RC_Swiss_Army_Spa
             this.html_panel.Controls.Add(this.html_btn_bold);
             this.html_panel.Controls.Add(this.html_txt_out);
             this.html_panel.Controls.Add(this.html_txt_in);
-            this.html_panel.Controls.Add(this.html_txt_1);
+            this.html_panel.Controls.Add(this.html_lbl_1);
             this.html_panel.Location = new System.Drawing.Point(12, 71);
             this.html_panel.Name = "html_panel";
             this.html_panel.Size = new System.Drawing.Size(382, 380);
@@ -1644,20 +1644,20 @@ namespace RC_Swiss_Army_Spa
             this.html_txt_in.TabIndex = 3;
             this.html_txt_in.TextChanged += new System.EventHandler(this.html_txt_in_TextChanged);
             // 
-            // html_txt_1
+            // html_lbl_1
             // 
-            this.html_txt_1.AutoSize = true;
-            this.html_txt_1.Location = new System.Drawing.Point(13, 56);
-            this.html_txt_1.Name = "html_txt_1";
-            this.html_txt_1.Size = new System.Drawing.Size(109, 13);
-            this.html_txt_1.TabIndex = 0;
-            this.html_txt_1.Text = "Text to be converted:";
+            this.html_lbl_1.AutoSize = true;
+            this.html_lbl_1.Location = new System.Drawing.Point(13, 56);
+            this.html_lbl_1.Name = "html_lbl_1";
+            this.html_lbl_1.Size = new System.Drawing.Size(109, 13);
+            this.html_lbl_1.TabIndex = 0;
+            this.html_lbl_1.Text = "Text to be converted:";
             // 
             // trans_panel
             // 
             this.trans_panel.Controls.Add(this.trans_lbl_tlt);
             this.trans_panel.Controls.Add(this.trans_lbl_2);
-            this.trans_panel.Controls.Add(this.trnas_lbl_1);
+            this.trans_panel.Controls.Add(this.trans_lbl_1);
             this.trans_panel.Controls.Add(this.trans_btn_trans);
             this.trans_panel.Controls.Add(this.trans_txt_tgt);
             this.trans_panel.Controls.Add(this.trans_txt_src);
@@ -1684,14 +1684,14 @@ namespace RC_Swiss_Army_Spa
             this.trans_lbl_2.TabIndex = 14;
             this.trans_lbl_2.Text = "Translated message:";
             // 
-            // trnas_lbl_1
+            // trans_lbl_1
             // 
-            this.trnas_lbl_1.AutoSize = true;
-            this.trnas_lbl_1.Location = new System.Drawing.Point(18, 50);
-            this.trnas_lbl_1.Name = "trnas_lbl_1";
-            this.trnas_lbl_1.Size = new System.Drawing.Size(129, 13);
-            this.trnas_lbl_1.TabIndex = 13;
-            this.trnas_lbl_1.Text = "Message to be translated:";
+            this.trans_lbl_1.AutoSize = true;
+            this.trans_lbl_1.Location = new System.Drawing.Point(18, 50);
+            this.trans_lbl_1.Name = "trans_lbl_1";
+            this.trans_lbl_1.Size = new System.Drawing.Size(129, 13);
+            this.trans_lbl_1.TabIndex = 13;
+            this.trans_lbl_1.Text = "Message to be translated:";
             // 
             // trans_btn_trans
             // 
