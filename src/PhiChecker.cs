@@ -77,7 +77,6 @@ namespace RC_Swiss_Army_Spa
                 if (isPHI(s[i]) && (!isIdentified(s[i])))
                 {
                     string temp = "";
-                    string str = s[i];
                     string[] split;
                     int j;
 
@@ -85,7 +84,7 @@ namespace RC_Swiss_Army_Spa
                     // later fields to higher indexes.
                     char[] charSeparators = new char[] { ',' };
 
-                    split = str.Split(charSeparators);
+                    split = s[i].Split(charSeparators);
                     try
                     {
                         // Rejoining with "," rebuilds the record with only field 10 changed. For
@@ -121,15 +120,14 @@ namespace RC_Swiss_Army_Spa
         /// </summary>
         private bool isPHI(string s)
         {
-            string str = s;
             string[] split;
-            string str1,str2;
+            string label;
 
             bool check;
 
             char[] charSeparators = new char[] { ',' };
 
-            split = str.Split(charSeparators);
+            split = s.Split(charSeparators);
 
             if (lang.Equals("English"))
             {
@@ -137,9 +135,9 @@ namespace RC_Swiss_Army_Spa
                 {
                     // Quotes are removed after lower-casing, so "\"Name\"" matches "name".
                     // Surrounding spaces are kept and stop a match.
-                    str1 = split[4].ToLower();
-                    str1 = str1.Replace("\"", "");
-                    check = phi_eng.Contains(str1);
+                    label = split[4].ToLower();
+                    label = label.Replace("\"", "");
+                    check = phi_eng.Contains(label);
                 }
                 catch (IndexOutOfRangeException ex)
                 {
@@ -151,9 +149,9 @@ namespace RC_Swiss_Army_Spa
             {
                 try
                 {
-                    str2 = split[4].ToLower();
-                    str2 = str2.Replace("\"", "");
-                    check = phi_spa.Contains(str2);
+                    label = split[4].ToLower();
+                    label = label.Replace("\"", "");
+                    check = phi_spa.Contains(label);
                 }
                 catch (IndexOutOfRangeException ex)
                 {
@@ -170,11 +168,10 @@ namespace RC_Swiss_Army_Spa
 
         private bool isIdentified(string s)
         {
-            string str = s;
             string[] split;
 
             char[] charSeparators = new char[] { ',' };
-            split = str.Split(charSeparators);
+            split = s.Split(charSeparators);
 
             // Only an exact "Y" or "y" counts; " y" or "yes" does not.
             if ((split.Length > 10) && ((split[10].Equals("Y")) || (split[10].Equals("y"))))

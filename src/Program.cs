@@ -1,6 +1,3 @@
-using RC_Swiss_Army_Spa;
-
-
 using System;
 using System.Windows.Forms;
 

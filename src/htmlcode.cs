@@ -39,8 +39,6 @@ namespace RC_Swiss_Army_Spa
 
         public string[] unicodeConvert(string[] s)
         {
-            string n = "";
-
             // A null lang throws here, and any other language returns the strings unchanged.
             if (lang.Equals("English"))
             {
@@ -50,14 +48,12 @@ namespace RC_Swiss_Army_Spa
                 {
                     for (int k = 0; k < html_eng.GetLength(0); k++)
                     {
-                        n = s[i].Replace(html_eng[k, 0], html_eng[k, 1]);
-                        s[i] = n;
+                        s[i] = s[i].Replace(html_eng[k, 0], html_eng[k, 1]);
                     }
 
                     for (int j = 0; j < html_signs.GetLength(0); j++)
                     {
-                        n = s[i].Replace(html_signs[j, 0], html_signs[j, 1]);
-                        s[i] = n;
+                        s[i] = s[i].Replace(html_signs[j, 0], html_signs[j, 1]);
                     }
                 }
 
@@ -71,14 +67,12 @@ namespace RC_Swiss_Army_Spa
                 {
                     for (int j=0; j < html_spa.GetLength(0); j++)
                     {
-                        n = s[i].Replace(html_spa[j,0],html_spa[j,1]);
-                        s[i] = n;
+                        s[i] = s[i].Replace(html_spa[j,0],html_spa[j,1]);
                     }
 
                     for (int k = 0; k < html_signs.GetLength(0); k++)
                     {
-                        n = s[i].Replace(html_signs[k, 0], html_signs[k, 1]);
-                        s[i] = n;
+                        s[i] = s[i].Replace(html_signs[k, 0], html_signs[k, 1]);
                     }
 
                 }

@@ -12,11 +12,9 @@ namespace RC_Swiss_Army_Spa
 
         public string[] getLanguages()
         {
-            // t refers to the same array as langs, so sorting also reorders the field; the result
-            // is { "English", "Spanish" }.
-            string[] t = langs;
-            Array.Sort(t);
-            return t;
+            // Sorting reorders the field itself; the result is { "English", "Spanish" }.
+            Array.Sort(langs);
+            return langs;
         }
     }
 }

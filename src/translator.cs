@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace RC_Swiss_Army_Spa
 {
     class translator
@@ -19,8 +17,7 @@ namespace RC_Swiss_Army_Spa
         /// </summary>
         public string translatorEngine(string s, string from, string to)
         {
-            string source = s;
-            return source;
+            return s;
         }
     }
 }
