@@ -360,7 +360,7 @@ namespace RC_Swiss_Army_Spa
 
                 // If the dialog is cancelled, FileName stays an empty string, so the stored path
                 // becomes empty and Check reports ERR0001 instead of using a stale path.
-                phi_src_path = openFileDialog1.FileName.ToString();
+                phi_src_path = openFileDialog1.FileName;
                 // The text box only mirrors the path. Check reads phi_src_path, so typing into the
                 // box has no effect.
                 phi_txt_src.Text = phi_src_path;
@@ -400,7 +400,7 @@ namespace RC_Swiss_Army_Spa
 
                 // The target file is not created here. It is created or opened by the StreamWriter
                 // when Check runs.
-                phi_tgt_path = saveFileDialog1.FileName.ToString();
+                phi_tgt_path = saveFileDialog1.FileName;
                 phi_txt_tgt.Text = phi_tgt_path;
 
                 saveFileDialog1.Dispose();
@@ -545,7 +545,7 @@ namespace RC_Swiss_Army_Spa
 
                 // As with the PHI dialog, cancelling leaves the path empty, and Convert then
                 // reports ERR0001.
-                uni_src_path = openFileDialog1.FileName.ToString();
+                uni_src_path = openFileDialog1.FileName;
                 uni_txt_src.Text = uni_src_path;
 
                 openFileDialog1.Dispose();
@@ -575,7 +575,7 @@ namespace RC_Swiss_Army_Spa
                 saveFileDialog1.Filter = "CSV Files|*.csv";
                 saveFileDialog1.ShowDialog();
 
-                uni_tgt_path = saveFileDialog1.FileName.ToString();
+                uni_tgt_path = saveFileDialog1.FileName;
                 uni_txt_tgt.Text = uni_tgt_path;
 
                 saveFileDialog1.Dispose();
@@ -709,7 +709,7 @@ namespace RC_Swiss_Army_Spa
 
                 // The filter offers only *.jpg, but the path is used as chosen. Cancelling leaves
                 // it empty, which triggers ERR0003.
-                img_src_path = openFileDialog1.FileName.ToString();
+                img_src_path = openFileDialog1.FileName;
                 img_txt_src.Text = img_src_path;
 
                 openFileDialog1.Dispose();
