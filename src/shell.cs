@@ -500,16 +500,9 @@ namespace RC_Swiss_Army_Spa
                     phi_lbl_status.Text = "The data dictionary has been checked for PHI identifiers.";
                     
                 }
-                catch (IOException ioex)
+                catch (System.Exception ex) when (ex is IOException || ex is System.UnauthorizedAccessException)
                 {
-                    gbl_msg = ioex.ToString();
-                    // IOException and UnauthorizedAccessException from file access are caught
-                    // here and shown as ERR0004.
-                    phi_lbl_status.Text = errors.getERR0004();
-                }
-                catch (System.UnauthorizedAccessException uaex)
-                {
-                    gbl_msg = uaex.ToString();
+                    gbl_msg = ex.ToString();
                     phi_lbl_status.Text = errors.getERR0004();
                 }
 
@@ -670,14 +663,9 @@ namespace RC_Swiss_Army_Spa
 
                     uni_lbl_status.Text = "The data dictionary's characets have been converted to HTML friendly codes!";
                 }
-                catch (IOException ioex)
+                catch (System.Exception ex) when (ex is IOException || ex is System.UnauthorizedAccessException)
                 {
-                    gbl_msg = ioex.ToString();
-                    uni_lbl_status.Text = errors.getERR0004();
-                }
-                catch (System.UnauthorizedAccessException uaex)
-                {
-                    gbl_msg = uaex.ToString();
+                    gbl_msg = ex.ToString();
                     uni_lbl_status.Text = errors.getERR0004();
                 }
 
@@ -768,14 +756,9 @@ namespace RC_Swiss_Army_Spa
                         // The previous output is replaced, not appended to.
                         img_txt_out.Text = base64;
                     }
-                    catch (IOException ioex)
+                    catch (System.Exception ex) when (ex is IOException || ex is System.UnauthorizedAccessException)
                     {
-                        gbl_msg = ioex.ToString();
-                        img_lbl_status.Text = errors.getERR0004();
-                    }
-                    catch (System.UnauthorizedAccessException uaex)
-                    {
-                        gbl_msg = uaex.ToString();
+                        gbl_msg = ex.ToString();
                         img_lbl_status.Text = errors.getERR0004();
                     }
                 }
